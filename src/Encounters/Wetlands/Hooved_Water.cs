@@ -1,0 +1,61 @@
+using System.Collections.Generic;
+using DiskCardGame;
+
+namespace Deer_Encounters.Encounters.Wetlands
+{
+    internal class Hooved_Water
+    {
+        public static void AddEncounter(){
+            string Identifier = "Hooved_Water";
+            string Region = "Wetlands";
+            List<EncounterBlueprintData.TurnModBlueprint> BlueprintMods = new List<EncounterBlueprintData.TurnModBlueprint>();
+            List<DiskCardGame.Tribe> DefaultTribes = new List<DiskCardGame.Tribe>{Tribe.Hooved};
+            List<DiskCardGame.Ability> DefaultAbilities = new List<DiskCardGame.Ability>{(Ability)3};
+            bool Skippable = true; 
+
+            List<CardInfo> CardPool = EncounterUtil.AddRandomCards("Kingfisher","Otter","none","none","none","none","none","none","none");
+            List<List<EncounterBlueprintData.CardBlueprint>> CardSteps = new List<List<EncounterBlueprintData.CardBlueprint>>();
+
+            List<EncounterBlueprintData.CardBlueprint> Step1 = new List<EncounterBlueprintData.CardBlueprint>();
+            Step1.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("MoDeer_SikaSolo")});
+            List<EncounterBlueprintData.CardBlueprint> Step2 = new List<EncounterBlueprintData.CardBlueprint>();
+            Step2.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("Kingfisher")});
+            List<EncounterBlueprintData.CardBlueprint> Step3 = new List<EncounterBlueprintData.CardBlueprint>();
+            //No Enemy Turn.
+            List<EncounterBlueprintData.CardBlueprint> Step4 = new List<EncounterBlueprintData.CardBlueprint>();
+            Step4.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("Otter")});
+            List<EncounterBlueprintData.CardBlueprint> Step5 = new List<EncounterBlueprintData.CardBlueprint>();
+            Step5.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("ElkCub"),
+		        randomReplaceChance = 50
+            });
+            List<EncounterBlueprintData.CardBlueprint> Step6 = new List<EncounterBlueprintData.CardBlueprint>();
+            Step6.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("MoDeer_Prongkkal"),
+		        randomReplaceChance = 50
+            });
+            List<EncounterBlueprintData.CardBlueprint> Step7 = new List<EncounterBlueprintData.CardBlueprint>();
+            //No Enemy Turn.
+            List<EncounterBlueprintData.CardBlueprint> Step8 = new List<EncounterBlueprintData.CardBlueprint>();
+            Step8.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("MoDeer_Pudus"),
+            });
+            Step8.Add(new EncounterBlueprintData.CardBlueprint{
+                card = Plugin.GetCardByName("MoDeer_GoldenStag"),
+            });
+            CardSteps.Add(Step1);
+            CardSteps.Add(Step2);
+            CardSteps.Add(Step3);
+            CardSteps.Add(Step4);
+            CardSteps.Add(Step5);
+            CardSteps.Add(Step6);
+            CardSteps.Add(Step7);
+            CardSteps.Add(Step8);
+
+            APIPlugin.NewEncounter.Add(Identifier, Region, BlueprintMods, DefaultTribes, DefaultAbilities, null, Skippable, 1, 30, CardPool, CardSteps, true, false);
+        }
+    }
+}

@@ -1,0 +1,82 @@
+using APIPlugin;
+using DiskCardGame;
+using System.Collections.Generic;
+
+namespace Deer_Encounters.Encounters.Alpine
+{
+    class Big_Hunt
+    {
+        public static void AddEncounter()
+        {
+            string encounterName = "Big_Hunt";
+            string encounterRegion = "Alpine";
+            List<Tribe> encounterTribes = new List<Tribe>()
+            {
+                Tribe.Bird,
+            };
+            List<Ability> encounterAbilities = new List<Ability>()
+            {
+                Ability.WhackAMole,
+            };
+            bool encounterSpecial = true;
+            List<CardInfo> encounterCardInfos = EncounterUtil.AddRandomCards("none", "none", "none", "none", "none", "none", "none", "none", "none");
+            List<EncounterBlueprintData.TurnModBlueprint> encounterTurnMods = new List<EncounterBlueprintData.TurnModBlueprint>()
+            {
+                
+            };
+            List<List<EncounterBlueprintData.CardBlueprint>> encounterCardBlueprints = new List<List<EncounterBlueprintData.CardBlueprint>>()
+            {
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Coyote")
+                    },
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Bloodhound")
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("MoDeer_SikaSolo")
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Trapfrog")
+                    },
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("MoDeer_Hunter")
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Trapfrog")
+                    }
+                }
+            };
+
+            APIPlugin.NewEncounter.Add(encounterName, encounterRegion, encounterTurnMods, encounterTribes, encounterAbilities, null, encounterSpecial, 1, 30, encounterCardInfos, encounterCardBlueprints);
+        }
+    }
+}

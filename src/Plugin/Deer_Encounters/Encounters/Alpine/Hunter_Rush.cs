@@ -1,0 +1,90 @@
+using APIPlugin;
+using DiskCardGame;
+using System.Collections.Generic;
+
+namespace Deer_Encounters.Encounters.Alpine
+{
+    class Hunter_Rush
+    {
+        public static void AddEncounter()
+        {
+            string encounterName = "Hunter's_Rush";
+            string encounterRegion = "Alpine";
+            List<Tribe> encounterTribes = new List<Tribe>()
+            {
+                Tribe.Insect,
+            };
+            List<Ability> encounterAbilities = new List<Ability>()
+            {
+                Ability.WhackAMole,
+            };
+            bool encounterSpecial = true;
+            List<CardInfo> encounterCardInfos = EncounterUtil.AddRandomCards("Trap", "Bullfrog", "none", "none", "none", "none", "none", "none", "none");
+            List<EncounterBlueprintData.TurnModBlueprint> encounterTurnMods = new List<EncounterBlueprintData.TurnModBlueprint>()
+            {
+
+            };
+            List<List<EncounterBlueprintData.CardBlueprint>> encounterCardBlueprints = new List<List<EncounterBlueprintData.CardBlueprint>>()
+            {
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("MoDeer_Hunter")
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Bullfrog"),
+                        randomReplaceChance = 50
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("TrapFrog")
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Elk"),
+                        randomReplaceChance = 50
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Bullfrog")
+                    },
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("Bullfrog")
+                    }
+                },
+                new List<EncounterBlueprintData.CardBlueprint>()
+                {
+                    new EncounterBlueprintData.CardBlueprint()
+                    {
+                        card = Plugin.GetCardByName("MoDeer_Hunter")
+                    }
+                }
+            };
+
+            APIPlugin.NewEncounter.Add(encounterName, encounterRegion, encounterTurnMods, encounterTribes, encounterAbilities, null, encounterSpecial, 1, 30, encounterCardInfos, encounterCardBlueprints);
+        }
+    }
+}
