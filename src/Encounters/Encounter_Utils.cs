@@ -4,7 +4,6 @@ using DiskCardGame;
 using UnityEngine;
 using BepInEx;
 using APIPlugin;
-using Pixelplacement;
 
 namespace Deer_Encounters.Encounters
 {
