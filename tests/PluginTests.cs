@@ -45,4 +45,41 @@ public class PluginTests
         Assert.All(turns.Skip(2).Take(6), Assert.Empty);
         Assert.Equal(new[] { Card("Wolf") }, turns[8].Select(blueprint => blueprint.card));
     }
+
+    [Fact]
+    public void WakingThePluginAndLoadingGameData_AddsTheTwelveEncounters()
+    {
+        LoadCards("Coyote", "Bloodhound", "TrapFrog", "MoDeer_Hunter", "Kingfisher", "Otter", "ElkCub");
+        NewEncounter.encounters.Clear();
+        StringWriter console = new StringWriter();
+        Console.SetOut(console);
+
+        Plugin plugin = new Plugin();
+        typeof(Plugin).GetMethod("Awake", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(plugin, null);
+        LoadingScreenManager.LoadGameData();
+
+        Assert.Contains("Loaded Deer Encounters mod! - Made by FenvoRa", console.ToString());
+        Assert.Equal(new[] { "Alpine", "Forest", "Wetlands" }, NewEncounter.encounters.Select(encounter => encounter.regionName).Distinct());
+        Assert.Equal(new[] { 5, 3, 4 }, NewEncounter.encounters.GroupBy(encounter => encounter.regionName).Select(region => region.Count()));
+
+        NewEncounter bigHunt = NewEncounter.encounters.Single(encounter => encounter.encounterBlueprintData.name == "Big_Hunt");
+        EncounterBlueprintData data = bigHunt.encounterBlueprintData;
+        Assert.True(bigHunt.regular);
+        Assert.Equal(new[] { Tribe.Bird }, data.dominantTribes);
+        Assert.Equal((1, 30), (data.minDifficulty, data.maxDifficulty));
+        Assert.Empty(data.randomReplacementCards);
+        Assert.Equal(7, data.turns.Count);
+        Assert.Equal(new[] { Card("Coyote"), Card("Bloodhound") }, data.turns[0].Select(blueprint => blueprint.card));
+
+        NewEncounter hoovedWater = NewEncounter.encounters.Single(encounter => encounter.encounterBlueprintData.name == "Hooved_Water");
+        data = hoovedWater.encounterBlueprintData;
+        Assert.Equal((true, false), (hoovedWater.regular, hoovedWater.bossPrep));
+        Assert.Equal(new[] { Tribe.Hooved }, data.dominantTribes);
+        Assert.Equal((1, 30), (data.minDifficulty, data.maxDifficulty));
+        Assert.Equal(new[] { Card("Kingfisher"), Card("Otter") }, data.randomReplacementCards);
+        Assert.Equal(8, data.turns.Count);
+        Assert.Equal(new[] { Card("Kingfisher") }, data.turns[1].Select(blueprint => blueprint.card));
+        EncounterBlueprintData.CardBlueprint elkCub = Assert.Single(data.turns[4]);
+        Assert.Equal((Card("ElkCub"), 50), (elkCub.card, elkCub.randomReplaceChance));
+    }
 }
