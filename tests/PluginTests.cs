@@ -70,6 +70,8 @@ public class PluginTests
         Assert.Empty(data.randomReplacementCards);
         Assert.Equal(7, data.turns.Count);
         Assert.Equal(new[] { Card("Coyote"), Card("Bloodhound") }, data.turns[0].Select(blueprint => blueprint.card));
+        Assert.Equal(new[] { Card("TrapFrog"), Card("MoDeer_Hunter") }, data.turns[5].Select(blueprint => blueprint.card));
+        Assert.Equal(new[] { Card("TrapFrog") }, data.turns[6].Select(blueprint => blueprint.card));
 
         NewEncounter hoovedWater = NewEncounter.encounters.Single(encounter => encounter.encounterBlueprintData.name == "Hooved_Water");
         data = hoovedWater.encounterBlueprintData;

@@ -60,7 +60,7 @@ namespace Deer_Encounters.Encounters.Alpine
                 {
                     new EncounterBlueprintData.CardBlueprint()
                     {
-                        card = Plugin.GetCardByName("Trapfrog")
+                        card = Plugin.GetCardByName("TrapFrog")
                     },
                     new EncounterBlueprintData.CardBlueprint()
                     {
@@ -71,7 +71,7 @@ namespace Deer_Encounters.Encounters.Alpine
                 {
                     new EncounterBlueprintData.CardBlueprint()
                     {
-                        card = Plugin.GetCardByName("Trapfrog")
+                        card = Plugin.GetCardByName("TrapFrog")
                     }
                 }
             };
