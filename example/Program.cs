@@ -7,9 +7,9 @@ using System.Reflection;
 using APIPlugin;
 using DiskCardGame;
 
-foreach (string name in File.ReadAllLines(args[0]).Where(line => line.Trim() != ""))
+foreach (string name in File.ReadAllLines(args[0]).Select(line => line.Trim()).Where(name => name != ""))
 {
-    ScriptableObjectLoader<CardInfo>.AllData.Add(new CardInfo { name = name.Trim() });
+    ScriptableObjectLoader<CardInfo>.AllData.Add(new CardInfo { name = name });
 }
 
 Deer_Encounters.Plugin plugin = new Deer_Encounters.Plugin();

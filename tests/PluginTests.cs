@@ -12,11 +12,10 @@ using Xunit;
 // The game's card list and the recorded encounters are static, so every test that touches them stays in this one class.
 public class PluginTests
 {
-    private static List<CardInfo> LoadCards(params string[] names)
+    private static void LoadCards(params string[] names)
     {
         ScriptableObjectLoader<CardInfo>.AllData.Clear();
         ScriptableObjectLoader<CardInfo>.AllData.AddRange(names.Select(name => new CardInfo { name = name }));
-        return ScriptableObjectLoader<CardInfo>.AllData;
     }
 
     private static CardInfo Card(string name) => ScriptableObjectLoader<CardInfo>.AllData.Single(info => info.name == name);
