@@ -9,9 +9,9 @@ namespace Deer_Encounters.Encounters.Forest
             string Identifier = "Deer_Clearing";
             string Region = "Forest";
             List<EncounterBlueprintData.TurnModBlueprint> BlueprintMods = new List<EncounterBlueprintData.TurnModBlueprint>();
-            List<DiskCardGame.Tribe> DefaultTribes = new List<DiskCardGame.Tribe>{Tribe.Hooved};
-            List<DiskCardGame.Ability> DefaultAbilities = new List<DiskCardGame.Ability>{(Ability)3};
-            bool Skippable = true; 
+            List<DiskCardGame.Tribe> DominantTribes = new List<DiskCardGame.Tribe>{Tribe.Hooved};
+            List<DiskCardGame.Ability> RedundantAbilities = new List<DiskCardGame.Ability>{(Ability)3};
+            bool RegionSpecific = true; 
 
             List<CardInfo> CardPool = EncounterUtil.AddRandomCards();
             List<List<EncounterBlueprintData.CardBlueprint>> CardSteps = new List<List<EncounterBlueprintData.CardBlueprint>>();
@@ -43,7 +43,7 @@ namespace Deer_Encounters.Encounters.Forest
             CardSteps.Add(Step5);
             CardSteps.Add(Step6);
 
-            APIPlugin.NewEncounter.Add(Identifier, Region, BlueprintMods, DefaultTribes, DefaultAbilities, null, Skippable, 1, 30, CardPool, CardSteps, true, false);
+            APIPlugin.NewEncounter.Add(Identifier, Region, BlueprintMods, DominantTribes, RedundantAbilities, null, RegionSpecific, 1, 30, CardPool, CardSteps, true, false);
         }
     }
 }
