@@ -122,42 +122,42 @@ namespace Deer_Encounters.Encounters
             return GeneratedBlueprint;
         }
        
-        public static List<CardInfo> AddRandomCards(string turn1 = "none",string turn2 = "none",string turn3 = "none",string turn4 = "none",string turn5 = "none",string turn6 = "none",string turn7 = "none",string turn8 = "none",string turn9 = "none"){
+        public static List<CardInfo> AddRandomCards(string card1 = "none",string card2 = "none",string card3 = "none",string card4 = "none",string card5 = "none",string card6 = "none",string card7 = "none",string card8 = "none",string card9 = "none"){
             List<CardInfo> CardPool = new List<CardInfo>();
-            if(turn1 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn1));
+            if(card1 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card1));
             }
             else{return CardPool;}
-            if(turn2 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn2));
+            if(card2 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card2));
             }
             else{return CardPool;}
-            if(turn3 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn3));
+            if(card3 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card3));
             }
             else{return CardPool;}
-            if(turn4 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn4));
+            if(card4 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card4));
             }
             else{return CardPool;}
-            if(turn5 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn5));
+            if(card5 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card5));
             }
             else{return CardPool;}
-            if(turn6 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn6));
+            if(card6 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card6));
             }
             else{return CardPool;}
-            if(turn7 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn7));
+            if(card7 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card7));
             }
             else{return CardPool;}
-            if(turn8 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn8));
+            if(card8 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card8));
             }
             else{return CardPool;}
-            if(turn9 != "none"){
-                CardPool.Add(Plugin.GetCardByName(turn9));
+            if(card9 != "none"){
+                CardPool.Add(Plugin.GetCardByName(card9));
             }
             else{return CardPool;}
             return CardPool;
